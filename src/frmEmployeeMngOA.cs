@@ -81,6 +81,19 @@ namespace RENRILIA.OA.WinWorker
             InitControl();
             SetDefaultValue();
             isLoading = false;
+            this.UBSave.Enabled = true;
+            EnableFileButtons(this.mode == "M");
+        }
+        /// <summary>
+        /// Files are kept under the employee's id, so the file buttons work once the record exists
+        /// on the server.
+        /// </summary>
+        private void EnableFileButtons(bool enabled)
+        {
+            this.UBOfficialFileNew.Enabled = enabled;
+            this.UBOfficialFileDownload.Enabled = enabled;
+            this.UBOpenFile.Enabled = enabled;
+            this.UBOfficialFileDelete.Enabled = enabled;
         }
         private void InitControl()
         {
@@ -268,6 +281,8 @@ namespace RENRILIA.OA.WinWorker
                 // files added later are linked to this employee.
                 this.mode = "M";
                 this.id = Helper.GetDBString(this.dsEmployee.Tables["Employee"].Rows[0]["EmployeeID"]);
+                EnableFileButtons(true);
+                OnDataChanged(this.id);
             }
             else
             {
@@ -417,7 +432,7 @@ namespace RENRILIA.OA.WinWorker
         /// </summary>
         private void UCPrincipal_Leave(object sender, EventArgs e)
         {
-            if (GHelper.GetDBString(this.UCPrincipal.Value) != "")
+            if (Helper.GetDBString(this.UCPrincipal.Value) != "")
             {
                 string OperatorID = Helper.GetDBString(this.UCPrincipal.Value);
                 RENRILIA.Base.Common.Data.OperatorData dsTemp = new RENRILIA.Base.Common.Data.OperatorData();

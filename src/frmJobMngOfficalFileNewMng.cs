@@ -8,7 +8,6 @@ using System.IO;
 
 using RENRILIA.OA.Common;
 using RENRILIA.Base.Base;
-using RENRILIA.OA.Base;
 
 namespace RENRILIA.OA.WinWorker
 {
