@@ -1,4 +1,7 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 using RENRILIA.OA.WinWorker;
 using Xunit;
 
@@ -57,10 +60,93 @@ namespace Tests
         public void OperatorWithoutQueryRightIsToldAndSeesNoRows()
         {
             frmEmployeeListOA list = null;
-            var shown = Answer(() => list = Open("wangwu"), System.Windows.Forms.DialogResult.OK);
+            var shown = Answer(() => list = Open("wangwu"), DialogResult.OK);
             Assert.Single(shown);
             Assert.StartsWith("没有配置查询权限", shown[0]);
             Assert.Empty(Column(list, "UGList", "EmployeeID"));
+        }
+    
+        /// <summary>
+        /// Fills the three dates the employee form asks for and saves it.
+        /// </summary>
+        private static System.Collections.Generic.List<string> Save(frmEmployeeMngOA form)
+        {
+            Get<UltraDateTimeEditor>(form, "UDTEHireTime").Value = new DateTime(2020, 1, 1);
+            Get<UltraDateTimeEditor>(form, "UDTELeaveTime").Value = new DateTime(2025, 1, 1);
+            return Answer(() => Click(form, "UBSave"), DialogResult.OK);
+        }
+
+        [Fact]
+        public void NewOpensEmployeeFormInTheMainWindowAndItsSaveAddsTheRow()
+        {
+            frmEmployeeListOA list = Open();
+            Click(list, "UBNew");
+            frmEmployeeMngOA form = main.MdiChildren.OfType<frmEmployeeMngOA>().Single();
+            Assert.Equal("N", form.mode);
+            form.UCBranch.Value = "BJ";
+            form.UTEEmployeeName.Text = "赵六";
+            Assert.Equal(new[] { "保存成功！" }, Save(form));
+            Assert.Equal(new[] { form.id, "E1", "E2", "E3" }, Column(list, "UGList", "EmployeeID").OrderBy(id => id));
+            Assert.Contains("赵六", Column(list, "UGList", "EmployeeName"));
+        }
+
+        [Fact]
+        public void ModifyAndDoubleClickOpenTheChosenEmployeeAndItsSaveUpdatesTheRow()
+        {
+            frmEmployeeListOA list = Open();
+            Assert.Equal(new[] { "请选择要修改的员工！" }, Answer(() => Click(list, "UBModify"), DialogResult.OK));
+            Assert.Single(main.MdiChildren);
+
+            Choose(list, "UGList", Column(list, "UGList", "EmployeeID").IndexOf("E3"));
+            Click(list, "UBModify");
+            frmEmployeeMngOA form = main.MdiChildren.OfType<frmEmployeeMngOA>().Single();
+            Assert.Equal("M", form.mode);
+            Assert.Equal("E3", form.id);
+            form.UTEEmployeeName.Text = "李小龙二";
+            Assert.Equal(new[] { "保存成功！" }, Save(form));
+            Assert.Equal(3, Column(list, "UGList", "EmployeeID").Count);
+            Assert.Equal("李小龙二", Column(list, "UGList", "EmployeeName")[Column(list, "UGList", "EmployeeID").IndexOf("E3")]);
+            form.Close();
+
+            int row = Column(list, "UGList", "EmployeeID").IndexOf("E2");
+            Choose(list, "UGList", row);
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(Grid(list, "UGList"), new object[] { new DataGridViewCellEventArgs(1, row) });
+            Pump();
+            Assert.Equal("E2", main.MdiChildren.OfType<frmEmployeeMngOA>().Single().id);
+        }
+
+        [Fact]
+        public void RefreshAddsARecordForEachOperatorWithoutOneOnce()
+        {
+            Sql("DELETE FROM Employee WHERE EmployeeID IN ('E2', 'E3')");
+            frmEmployeeListOA list = Open();
+            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            var rows = Table("SELECT OperatorID, EmployeeID, EmployeeName, Mobile, BranchID, EmployeeStatusID, Creater, CreateTime FROM Employee ORDER BY OperatorID").Rows;
+            Assert.Equal(new object[] { "lisi", "1", "李四", "13800000002", "BJ", "Disabled", "zhangsan" }, rows[0].ItemArray.Take(7));
+            Assert.Equal(new object[] { "wangwu", "2", "王五", "13800000003", "SH", "Normal", "zhangsan" }, rows[1].ItemArray.Take(7));
+            Assert.Equal(new object[] { "zhangsan", "E1", "张三丰" }, rows[2].ItemArray.Take(3));
+            Assert.NotEqual(DBNull.Value, rows[0]["CreateTime"]);
+
+            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            Assert.Equal(3L, Sql("SELECT COUNT(*) FROM Employee"));
+        }
+
+        [Fact]
+        public void RefreshThatCannotSaveSaysSoAndAddsNothing()
+        {
+            Sql("DELETE FROM Employee WHERE EmployeeID IN ('E2', 'E3'); UPDATE Employee SET EmployeeID = '2' WHERE EmployeeID = 'E1'");
+            frmEmployeeListOA list = Open();
+            Assert.Equal(new[] { "更新失败！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Employee"));
+        }
+
+        [Fact]
+        public void CloseClosesTheList()
+        {
+            frmEmployeeListOA list = Open();
+            Click(list, "UBClose");
+            Assert.Empty(main.MdiChildren);
         }
     }
 }

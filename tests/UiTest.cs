@@ -89,6 +89,20 @@ namespace Tests
         }
 
         /// <summary>
+        /// Opens the employee form from the list: 新增, or 修改 on the row of the given employee.
+        /// </summary>
+        protected frmEmployeeMngOA OpenEmployee(string employeeID = null)
+        {
+            frmEmployeeListOA list = Open();
+            if (employeeID != null)
+            {
+                Choose(list, "UGList", Column(list, "UGList", "EmployeeID").IndexOf(employeeID));
+            }
+            Click(list, employeeID == null ? "UBNew" : "UBModify");
+            return main.MdiChildren.OfType<frmEmployeeMngOA>().Single();
+        }
+
+        /// <summary>
         /// The inner table of a grid stand-in, as the user sees it.
         /// </summary>
         protected static DataGridView Grid(object form, string grid)
@@ -148,7 +162,7 @@ namespace Tests
         /// Runs the action and answers each modal dialog it opens with the next answer: a
         /// DialogResult closes a message box with it, a path is typed into a file dialog and
         /// accepted, an Action&lt;Form&gt; works the dialog like a user. Returns the texts of the
-        /// message boxes shown.
+        /// message boxes and the names the file dialogs suggested.
         /// </summary>
         protected static List<string> Answer(Action action, params object[] answers)
         {
@@ -176,6 +190,7 @@ namespace Tests
                         else if (answer is string)
                         {
                             ComboBox name = All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                            shown.Add(name.Text);
                             name.Text = (string)answer;
                             ((Button)dialog.AcceptButton).PerformClick();
                         }
