@@ -28,7 +28,7 @@ namespace RENRILIA.OA.WinWorker
             Form main = new Form();
             main.IsMdiContainer = true;
             main.Text = "员工档案";
-            main.ClientSize = new System.Drawing.Size(1100, 760);
+            main.ClientSize = new System.Drawing.Size(1270, 980);
             frmEmployeeListOA list = new frmEmployeeListOA();
             list.MdiParent = main;
             main.Load += delegate { list.Show(); };

@@ -147,27 +147,20 @@ namespace EAFOA.WebService
                         string table = Checked(t.TableName);
                         foreach (DataRow row in t.Rows)
                         {
-                            DataColumn[] columns = t.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
-                            object[] values = columns.Select(c => row[c]).ToArray();
-                            string[] names = columns.Select(c => c.ColumnName).ToArray();
-                            string sql;
                             if (row.RowState == DataRowState.Added)
                             {
-                                sql = string.Format("INSERT INTO {0} ({1}) VALUES ({2})", table, string.Join(", ", names),
-                                    string.Join(", ", names.Select((n, i) => "@p" + i)));
+                                DataColumn[] columns = t.Columns.Cast<DataColumn>().Where(c => row[c] != DBNull.Value).ToArray();
+                                Command(cn, string.Format("INSERT INTO {0} ({1}) VALUES ({2})", table,
+                                    string.Join(", ", columns.Select(c => c.ColumnName)), string.Join(", ", columns.Select((c, i) => "@p" + i))),
+                                    columns.Select(c => row[c]).ToArray()).ExecuteNonQuery();
                             }
                             else if (row.RowState == DataRowState.Modified)
                             {
-                                columns = t.Columns.Cast<DataColumn>().ToArray();
-                                values = columns.Select(c => row[c]).Concat(new[] { row[table + "ID"] }).ToArray();
-                                sql = string.Format("UPDATE {0} SET {1} WHERE {0}ID = @p{2}", table,
-                                    string.Join(", ", columns.Select((c, i) => c.ColumnName + " = @p" + i)), columns.Length);
+                                DataColumn[] columns = t.Columns.Cast<DataColumn>().ToArray();
+                                Command(cn, string.Format("UPDATE {0} SET {1} WHERE {0}ID = @p{2}", table,
+                                    string.Join(", ", columns.Select((c, i) => c.ColumnName + " = @p" + i)), columns.Length),
+                                    columns.Select(c => row[c]).Concat(new[] { row[table + "ID"] }).ToArray()).ExecuteNonQuery();
                             }
-                            else
-                            {
-                                continue;
-                            }
-                            Command(cn, sql, values).ExecuteNonQuery();
                         }
                     }
                     tx.Commit();
