@@ -29,9 +29,9 @@ namespace Tests
                 .Where(b => Get<Control>(form, b).Enabled).ToArray();
         }
 
-        private static string[] Logins(frmEmployeeMngOA form)
+        private static string[] Texts(UltraCombo combo)
         {
-            return form.UCPrincipal.Items.Cast<object>().Select(form.UCPrincipal.GetItemText).ToArray();
+            return combo.Items.Cast<object>().Select(combo.GetItemText).ToArray();
         }
 
         [Fact]
@@ -56,8 +56,8 @@ namespace Tests
             Assert.Equal("新增员工档案", form.Text);
             Assert.True(Get<Control>(form, "UBSave").Enabled);
             Assert.Empty(FileButtonsEnabled(form));
-            Assert.Equal(new[] { "正常", "失效" }, form.UCJobStatus.Items.Cast<object>().Select(form.UCJobStatus.GetItemText));
-            Assert.Equal(new[] { "上海分公司", "北京分公司" }, form.UCBranch.Items.Cast<object>().Select(form.UCBranch.GetItemText).OrderBy(b => b));
+            Assert.Equal(new[] { "正常", "失效" }, Texts(form.UCJobStatus));
+            Assert.Equal(new[] { "上海分公司", "北京分公司" }, Texts(form.UCBranch).OrderBy(b => b));
 
             form.UCPrincipal.Value = "wangwu";
             form.UTEEmployeeName.Text = "王五";
@@ -138,11 +138,11 @@ namespace Tests
             frmEmployeeMngOA form = OpenEmployee();
             CheckBox filter = Get<CheckBox>(form, "UCEIsOperator");
             Assert.True(filter.Enabled);
-            Assert.Equal(new[] { "张三", "李四", "王五" }, Logins(form));
+            Assert.Equal(new[] { "张三", "李四", "王五" }, Texts(form.UCPrincipal));
             filter.Checked = true;
-            Assert.Equal(new[] { "张三" }, Logins(form));
+            Assert.Equal(new[] { "张三" }, Texts(form.UCPrincipal));
             filter.Checked = false;
-            Assert.Equal(new[] { "张三", "李四", "王五" }, Logins(form));
+            Assert.Equal(new[] { "张三", "李四", "王五" }, Texts(form.UCPrincipal));
             Assert.Equal(new[] { "OperatorName" }, form.UCPrincipal.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Key));
         }
 

@@ -14,8 +14,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The server stand-in, started once for the run on the port of the tests' App.config with a
-    /// database of its own; the seeded database is kept so each test starts from it.
+    /// The server stand-in, started once for the run on port 8088 with a database of its own;
+    /// the seeded database is kept so each test starts from it.
     /// </summary>
     public class ServerFixture : IDisposable
     {
@@ -54,8 +54,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// Each test starts from the seeded database with the program's main window open for the
-    /// seeded operator zhangsan, as the start command opens it.
+    /// Each test starts from the seeded database and opens the program's main window itself.
     /// </summary>
     [Collection("UI")]
     public abstract class UiTest : IDisposable
