@@ -279,6 +279,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             grid.DataBindingComplete += GridDataBindingComplete;
             grid.CellDoubleClick += GridCellDoubleClick;
+            grid.MouseClick += GridMouseClick;
+            grid.MouseDoubleClick += GridMouseDoubleClick;
             Controls.Add(grid);
             Controls.Add(caption);
             DisplayLayout.Override.Changed = ApplyOverride;
@@ -374,6 +376,27 @@ namespace Infragistics.Win.UltraWinGrid
         {
             BuildLayout();
             if (e.ListChangedType == ListChangedType.Reset) ClearActiveRow();
+        }
+
+        // Mono's DataGridView raises no cell or row-header event for a row selector, so the mouse events are used.
+        private void GridMouseClick(object sender, MouseEventArgs e)
+        {
+            int row = RowSelectorAt(e.Location);
+            if (row < 0) return;
+            foreach (DataGridViewCell cell in grid.Rows[row].Cells)
+                if (cell.Visible) { grid.CurrentCell = cell; break; }
+        }
+
+        private void GridMouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            int row = RowSelectorAt(e.Location);
+            if (row >= 0) GridCellDoubleClick(sender, new DataGridViewCellEventArgs(-1, row));
+        }
+
+        private int RowSelectorAt(Point location)
+        {
+            DataGridView.HitTestInfo hit = grid.HitTest(location.X, location.Y);
+            return hit.Type == DataGridViewHitTestType.RowHeader ? hit.RowIndex : -1;
         }
 
         private void GridCellDoubleClick(object sender, DataGridViewCellEventArgs e)
