@@ -241,7 +241,7 @@ namespace RENRILIA.OA.WinWorker
         public DateTime GetDBDateTimeTmp(object dbCol)
         {
             if (dbCol == System.DBNull.Value)
-                return DateTime.Now;
+                return DateTime.MaxValue;
             else
                 return Convert.ToDateTime(dbCol);
         }
@@ -276,8 +276,8 @@ namespace RENRILIA.OA.WinWorker
                     string opname = Helper.GetDBString(dr["OperatorName"]);
                     string mob = Helper.GetDBString(dr["Mobile"]);
                     string BranchID = Helper.GetDBString(dr["BranchID"]);
-                    // A null ExpTime becomes the local current time, which is a little later than
-                    // curTime, so an operator with no expiry is imported as Normal.
+                    // A null ExpTime becomes DateTime.MaxValue, so an operator with no expiry is
+                    // imported as Normal whatever the client's clock says.
                     System.DateTime time = GetDBDateTimeTmp(dr["ExpTime"]);
                     
                     bool isExist = false;

@@ -480,8 +480,8 @@ namespace RENRILIA.OA.WinWorker
                     DataView dvTemp = new DataView();
                     dvTemp.Table = Helper.memoryDB.Tables["Operator"];
                     // The RowFilter compares ExpTime with the current server time formatted as
-                    // text, so only operators whose expiry is still ahead of that time are listed.
-                    dvTemp.RowFilter = "ExpTime>'" + Helper.GetSysTime() + "'";
+                    // text, so operators with no expiry, or one still ahead of that time, are listed.
+                    dvTemp.RowFilter = "ExpTime IS NULL OR ExpTime>'" + Helper.GetSysTime() + "'";
                     dvTemp.Sort = "OperatorName";
                     UCPrincipal.Hz2HeadPyDataBind(dvTemp, "OperatorID", "OperatorName");
                     foreach (UltraGridColumn uc in UCPrincipal.DisplayLayout.Bands[0].Columns)

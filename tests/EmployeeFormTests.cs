@@ -140,7 +140,7 @@ namespace Tests
             Assert.True(filter.Enabled);
             Assert.Equal(new[] { "张三", "李四", "王五" }, Texts(form.UCPrincipal));
             filter.Checked = true;
-            Assert.Equal(new[] { "张三" }, Texts(form.UCPrincipal));
+            Assert.Equal(new[] { "张三", "王五" }, Texts(form.UCPrincipal));
             filter.Checked = false;
             Assert.Equal(new[] { "张三", "李四", "王五" }, Texts(form.UCPrincipal));
             Assert.Equal(new[] { "OperatorName" }, form.UCPrincipal.DisplayLayout.Bands[0].Columns.Cast<UltraGridColumn>().Where(c => !c.Hidden).Select(c => c.Key));

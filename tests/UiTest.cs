@@ -15,7 +15,8 @@ namespace Tests
 {
     /// <summary>
     /// The server stand-in, started once for the run on port 8088 with a database of its own;
-    /// the seeded database is kept so each test starts from it.
+    /// the seeded database is kept so each test starts from it. Its clock runs an hour ahead of
+    /// the program's (libfaketime), as a server's clock may.
     /// </summary>
     public class ServerFixture : IDisposable
     {
@@ -29,7 +30,8 @@ namespace Tests
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" 8088 \"" + Db + "\"")
             {
                 UseShellExecute = false,
-                RedirectStandardOutput = true
+                RedirectStandardOutput = true,
+                Environment = { { "LD_PRELOAD", "/usr/lib/x86_64-linux-gnu/faketime/libfaketime.so.1" }, { "FAKETIME", "+1h" } }
             });
             server.StandardOutput.ReadLine();
             File.Copy(Db, Db + ".seed");
