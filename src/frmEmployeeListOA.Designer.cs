@@ -29,7 +29,7 @@ namespace RENRILIA.OA.WinWorker
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            Infragistics.Win.Appearance appearance =new Infragistics.Win.Appearance();
+            Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance4 = new Infragistics.Win.Appearance();
@@ -64,10 +64,10 @@ namespace RENRILIA.OA.WinWorker
             this.UCPrincipal = new LHHComLib.ComboBoxHz2Py();
             this.ultraLabel1 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
-            this.UTEMoble = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
-            this.UTEIDCarID = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UBOfficialFileDownload = new Infragistics.Win.Misc.UltraButton();
+            this.UTEIDCardNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UBRefresh = new Infragistics.Win.Misc.UltraButton();
 
             ((System.ComponentModel.ISupportInitialize)(this.UGList)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UGBCondition)).BeginInit();
@@ -78,17 +78,17 @@ namespace RENRILIA.OA.WinWorker
             ((System.ComponentModel.ISupportInitialize)(this.c1SizerLight1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCBranch)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCPrincipal)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEMoble)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEIDCarID)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMobile)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEIDCardNo)).BeginInit();
 
             this.SuspendLayout();
             // 
             // UGList
             // 
-            appearance.BackColor = System.Drawing.SystemColors.Control;
-            appearance.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
-            appearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.UGList.DisplayLayout.Appearance = appearance;
+            appearance1.BackColor = System.Drawing.SystemColors.Control;
+            appearance1.BackGradientStyle = Infragistics.Win.GradientStyle.Vertical;
+            appearance1.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.UGList.DisplayLayout.Appearance = appearance1;
             this.UGList.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.UGList.DisplayLayout.GroupByBox.BorderStyle = Infragistics.Win.UIElementBorderStyle.Solid;
             this.UGList.DisplayLayout.GroupByBox.Prompt = "将列标题拖动到此处以对该列进行分组！";
@@ -177,9 +177,9 @@ namespace RENRILIA.OA.WinWorker
             this.UGBCondition.Controls.Add(this.UCBranch);
             this.UGBCondition.Controls.Add(this.ultraLabel1);
             this.UGBCondition.Controls.Add(this.ultraLabel11);
-            this.UGBCondition.Controls.Add(this.UTEIDCarID);
+            this.UGBCondition.Controls.Add(this.UTEIDCardNo);
             this.UGBCondition.Controls.Add(this.ultraLabel3);
-            this.UGBCondition.Controls.Add(this.UTEMoble);
+            this.UGBCondition.Controls.Add(this.UTEMobile);
             this.UGBCondition.Controls.Add(this.ultraLabel2);
             this.UGBCondition.Controls.Add(this.UTEEmployeeName);
             this.UGBCondition.Controls.Add(this.ultraLabel20);
@@ -188,9 +188,9 @@ namespace RENRILIA.OA.WinWorker
             this.UGBCondition.Controls.SetChildIndex(this.ultraLabel20, 0);
             this.UGBCondition.Controls.SetChildIndex(this.UTEEmployeeName, 0);
             this.UGBCondition.Controls.SetChildIndex(this.ultraLabel2, 0);
-            this.UGBCondition.Controls.SetChildIndex(this.UTEMoble, 0);
+            this.UGBCondition.Controls.SetChildIndex(this.UTEMobile, 0);
             this.UGBCondition.Controls.SetChildIndex(this.ultraLabel3, 0);
-            this.UGBCondition.Controls.SetChildIndex(this.UTEIDCarID, 0);
+            this.UGBCondition.Controls.SetChildIndex(this.UTEIDCardNo, 0);
             this.UGBCondition.Controls.SetChildIndex(this.ultraLabel11, 0);
             this.UGBCondition.Controls.SetChildIndex(this.ultraLabel1, 0);
             this.UGBCondition.Controls.SetChildIndex(this.UCBranch, 0);
@@ -198,7 +198,7 @@ namespace RENRILIA.OA.WinWorker
             // 
             // UGBOperation
             // 
-            this.UGBOperation.Controls.Add(this.UBOfficialFileDownload);
+            this.UGBOperation.Controls.Add(this.UBRefresh);
             this.UGBOperation.Location = new System.Drawing.Point(735, 1);
             this.UGBOperation.Size = new System.Drawing.Size(279, 114);
             
@@ -208,7 +208,7 @@ namespace RENRILIA.OA.WinWorker
             this.UGBOperation.Controls.SetChildIndex(this.UBExport, 0);
             this.UGBOperation.Controls.SetChildIndex(this.UBClose, 0);
             this.UGBOperation.Controls.SetChildIndex(this.UBSearch, 0);
-            this.UGBOperation.Controls.SetChildIndex(this.UBOfficialFileDownload, 0);
+            this.UGBOperation.Controls.SetChildIndex(this.UBRefresh, 0);
             // 
             // UBSearch
             // 
@@ -341,19 +341,19 @@ namespace RENRILIA.OA.WinWorker
             this.ultraLabel2.TabIndex = 90;
             this.ultraLabel2.Text = "手  机  号";
             // 
-            // UTEMoble
+            // UTEMobile
             // 
             appearance17.FontData.BoldAsString = "False";
             appearance17.FontData.ItalicAsString = "False";
             appearance17.FontData.Name = "Microsoft Sans Serif";
             appearance17.FontData.StrikeoutAsString = "False";
             appearance17.FontData.UnderlineAsString = "False";
-            this.UTEMoble.Appearance = appearance17;
-            this.UTEMoble.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
-            this.UTEMoble.Location = new System.Drawing.Point(79, 57);
-            this.UTEMoble.Name = "UTEMoble";
-            this.UTEMoble.Size = new System.Drawing.Size(166, 21);
-            this.UTEMoble.TabIndex = 2;
+            this.UTEMobile.Appearance = appearance17;
+            this.UTEMobile.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
+            this.UTEMobile.Location = new System.Drawing.Point(79, 57);
+            this.UTEMobile.Name = "UTEMobile";
+            this.UTEMobile.Size = new System.Drawing.Size(166, 21);
+            this.UTEMobile.TabIndex = 2;
             // 
             // ultraLabel3
             // 
@@ -370,34 +370,34 @@ namespace RENRILIA.OA.WinWorker
             this.ultraLabel3.TabIndex = 90;
             this.ultraLabel3.Text = "身份证号";
             // 
-            // UTEIDCarID
+            // UTEIDCardNo
             // 
             appearance19.FontData.BoldAsString = "False";
             appearance19.FontData.ItalicAsString = "False";
             appearance19.FontData.Name = "Microsoft Sans Serif";
             appearance19.FontData.StrikeoutAsString = "False";
             appearance19.FontData.UnderlineAsString = "False";
-            this.UTEIDCarID.Appearance = appearance19;
-            this.UTEIDCarID.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
-            this.UTEIDCarID.Location = new System.Drawing.Point(79, 85);
-            this.UTEIDCarID.Name = "UTEIDCarID";
-            this.UTEIDCarID.Size = new System.Drawing.Size(166, 21);
-            this.UTEIDCarID.TabIndex = 3;
+            this.UTEIDCardNo.Appearance = appearance19;
+            this.UTEIDCardNo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Standard;
+            this.UTEIDCardNo.Location = new System.Drawing.Point(79, 85);
+            this.UTEIDCardNo.Name = "UTEIDCardNo";
+            this.UTEIDCardNo.Size = new System.Drawing.Size(166, 21);
+            this.UTEIDCardNo.TabIndex = 3;
             // 
-            // UBOfficialFileDownload
+            // UBRefresh
             // 
-            appearance20.Image = ((object)(resources.GetObject("appearance11.Image")));
-            this.UBOfficialFileDownload.Appearance = appearance20;
-            this.UBOfficialFileDownload.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
-            this.UBOfficialFileDownload.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.UBOfficialFileDownload.Location = new System.Drawing.Point(98, 51);
-            this.UBOfficialFileDownload.Name = "UBOfficialFileDownload";
-            this.UBOfficialFileDownload.TabIndex = 4;
-            this.UBOfficialFileDownload.Text = "刷新";
-            this.UBOfficialFileDownload.Size = new System.Drawing.Size(82, 28);
-            this.UBOfficialFileDownload.Click += new System.EventHandler(this.UBOfficialFileDownload_Click);
+            appearance20.Image = resources.GetObject("appearance11.Image");
+            this.UBRefresh.Appearance = appearance20;
+            this.UBRefresh.ButtonStyle = Infragistics.Win.UIElementButtonStyle.WindowsXPButton;
+            this.UBRefresh.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.UBRefresh.Location = new System.Drawing.Point(98, 51);
+            this.UBRefresh.Name = "UBRefresh";
+            this.UBRefresh.TabIndex = 4;
+            this.UBRefresh.Text = "刷新";
+            this.UBRefresh.Size = new System.Drawing.Size(82, 28);
+            this.UBRefresh.Click += new System.EventHandler(this.UBOfficialFileDownload_Click);
 
-            this.c1SizerLight1.SetAutoResize((System.Windows.Forms.Form)this, true);
+            this.c1SizerLight1.SetAutoResize(this, true);
             // 
             // frmEmployeeListOA
             // 
@@ -420,8 +420,8 @@ namespace RENRILIA.OA.WinWorker
             ((System.ComponentModel.ISupportInitialize)(this.c1SizerLight1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCBranch)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UCPrincipal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEMoble)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEIDCarID)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEMobile)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEIDCardNo)).EndInit();
 
             this.ResumeLayout(false);
 
@@ -436,11 +436,11 @@ namespace RENRILIA.OA.WinWorker
         public LHHComLib.ComboBoxHz2Py UCBranch;
         public LHHComLib.ComboBoxHz2Py UCPrincipal;
         private Infragistics.Win.Misc.UltraLabel ultraLabel1;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMoble;
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMobile;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEIDCarID;
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEIDCardNo;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
-        private Infragistics.Win.Misc.UltraButton UBOfficialFileDownload;
+        private Infragistics.Win.Misc.UltraButton UBRefresh;
         private string id;
     }
 }

@@ -14,7 +14,7 @@ namespace RENRILIA.OA.WinWorker
         {
             InitializeComponent();
             // sp names the stored procedure that both the list load and the single-row refresh in
-            // Fefresh use.
+            // RefreshRow use.
             sp = "EAFOA..frmEmployeeList";
         }
 
@@ -57,7 +57,7 @@ namespace RENRILIA.OA.WinWorker
         {
             try {
                 frmEmployeeMngOA frm = new frmEmployeeMngOA();
-                frm.DataChanged += new frmBaseMng.DataChangedEventHandler(Fefresh);
+                frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshRow);
                 frm.mode = "N";
                 frm.MdiParent = this.MdiParent;
                 frm.Show();
@@ -76,10 +76,10 @@ namespace RENRILIA.OA.WinWorker
                 // selection.
                 if (!(UGList.ActiveRow == null || UGList.ActiveRow is UltraGridGroupByRow)) {
                     frmEmployeeMngOA frm = new frmEmployeeMngOA();
-                    frm.DataChanged += new frmBaseMng.DataChangedEventHandler(Fefresh);
+                    frm.DataChanged += new frmBaseMng.DataChangedEventHandler(RefreshRow);
                     frm.MdiParent = this.MdiParent;
                     frm.mode = "M";
-                    // The employee key passes to the form as text, and Fefresh gets that id back
+                    // The employee key passes to the form as text, and RefreshRow gets that id back
                     // through DataChanged.
                     frm.id = UGList.ActiveRow.Cells["EmployeeID"].Value.ToString();
                     frm.Show();
@@ -119,22 +119,22 @@ namespace RENRILIA.OA.WinWorker
                 strt1 = string.Format("E.{0} like '%{1}%'", "EmployeeName", UTEEmployeeName.Text.Replace("'", "''"));
             }
 
-            if (UTEMoble.Text == "")
+            if (UTEMobile.Text == "")
             {
                 strt2 = "1=1";
             }
             else
             {
-                strt2 = string.Format("E.{0} like '%{1}%'", "Mobile", UTEMoble.Text.Replace("'", "''"));
+                strt2 = string.Format("E.{0} like '%{1}%'", "Mobile", UTEMobile.Text.Replace("'", "''"));
             }
 
-            if (UTEIDCarID.Text == "")
+            if (UTEIDCardNo.Text == "")
             {
                 strt3 = "1=1";
             }
             else
             {
-                strt3 = string.Format("E.{0} like '%{1}%'", "IDCardNo", UTEIDCarID.Text.Replace("'", "''"));
+                strt3 = string.Format("E.{0} like '%{1}%'", "IDCardNo", UTEIDCardNo.Text.Replace("'", "''"));
             }
 
             // Branch and operator are matched exactly on the combo's ValueMember, BranchID or
@@ -196,7 +196,7 @@ namespace RENRILIA.OA.WinWorker
             this.UBModify_Click(null, null);
         }
 
-        private void Fefresh(string id)
+        private void RefreshRow(string id)
         {
             try
             {

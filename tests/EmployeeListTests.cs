@@ -23,8 +23,8 @@ namespace Tests
         private static void Search(frmEmployeeListOA list, string name, string mobile, string idCard, object branch, object login)
         {
             list.UTEEmployeeName.Text = name;
-            list.UTEMoble.Text = mobile;
-            list.UTEIDCarID.Text = idCard;
+            list.UTEMobile.Text = mobile;
+            list.UTEIDCardNo.Text = idCard;
             list.UCBranch.Value = branch;
             list.UCPrincipal.Value = login;
             Click(list, "UBSearch");
@@ -121,14 +121,14 @@ namespace Tests
         {
             Sql("DELETE FROM Employee WHERE EmployeeID IN ('E2', 'E3')");
             frmEmployeeListOA list = Open();
-            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBRefresh"), DialogResult.OK));
             var rows = Table("SELECT OperatorID, EmployeeID, EmployeeName, Mobile, BranchID, EmployeeStatusID, Creater, CreateTime FROM Employee ORDER BY OperatorID").Rows;
             Assert.Equal(new object[] { "lisi", "1", "李四", "13800000002", "BJ", "Disabled", "zhangsan" }, rows[0].ItemArray.Take(7));
             Assert.Equal(new object[] { "wangwu", "2", "王五", "13800000003", "SH", "Normal", "zhangsan" }, rows[1].ItemArray.Take(7));
             Assert.Equal(new object[] { "zhangsan", "E1", "张三丰" }, rows[2].ItemArray.Take(3));
             Assert.NotEqual(DBNull.Value, rows[0]["CreateTime"]);
 
-            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            Assert.Equal(new[] { "更新完成！" }, Answer(() => Click(list, "UBRefresh"), DialogResult.OK));
             Assert.Equal(3L, Sql("SELECT COUNT(*) FROM Employee"));
         }
 
@@ -137,7 +137,7 @@ namespace Tests
         {
             Sql("DELETE FROM Employee WHERE EmployeeID IN ('E2', 'E3'); UPDATE Employee SET EmployeeID = '2' WHERE EmployeeID = 'E1'");
             frmEmployeeListOA list = Open();
-            Assert.Equal(new[] { "更新失败！" }, Answer(() => Click(list, "UBOfficialFileDownload"), DialogResult.OK));
+            Assert.Equal(new[] { "更新失败！" }, Answer(() => Click(list, "UBRefresh"), DialogResult.OK));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Employee"));
         }
 
