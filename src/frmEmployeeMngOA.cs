@@ -24,7 +24,7 @@ namespace RENRILIA.OA.WinWorker
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private Infragistics.Win.Misc.UltraLabel ultraLabel20;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEOfficeNo;
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEAddress;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEMobile;
         private Infragistics.Win.Misc.UltraLabel ultraLabel9;
         private Infragistics.Win.Misc.UltraLabel ultraLabel19;
@@ -202,8 +202,8 @@ namespace RENRILIA.OA.WinWorker
             this.LoadUGJobFile();
         }
         /// <summary>
-        /// Copies the first Employee row into the editors. Address is shown in UTEOfficeNo, and the
-        /// OperatorZW/Email/TEL/FAX columns are shown in the ZW/YX/DH/CZ boxes.
+        /// Copies the first Employee row into the editors. The OperatorZW/Email/TEL/FAX columns are
+        /// shown in the ZW/YX/DH/CZ boxes.
         /// </summary>
         private void SetControlValue()
         {
@@ -219,7 +219,7 @@ namespace RENRILIA.OA.WinWorker
             this.UCJobStatus.Value = Helper.GetDBString(dr["EmployeeStatusID"]);
             this.UOSIsSex.Value = Helper.GetDBBool(dr["IsSex"]);
             this.UCBranch.Value = Helper.GetDBString(dr["BranchID"]);
-            this.UTEOfficeNo.Value = Helper.GetDBString(dr["Address"]);
+            this.UTEAddress.Value = Helper.GetDBString(dr["Address"]);
             this.UTEZW.Value = Helper.GetDBString(dr["OperatorZW"]);
             this.UTEYX.Value = Helper.GetDBString(dr["OperatorEmail"]);
             this.UTEDH.Value = Helper.GetDBString(dr["OperatorTEL"]);
@@ -237,7 +237,7 @@ namespace RENRILIA.OA.WinWorker
             dr["IDCardNo"] = Helper.GetControlValue(this.UTEIDCardNo);
             dr["Memo"] = Helper.GetControlValue(this.UTEMemo);
             dr["Mobile"] = Helper.GetControlValue(this.UTEMobile);
-            dr["Address"] = Helper.GetControlValue(this.UTEOfficeNo);
+            dr["Address"] = Helper.GetControlValue(this.UTEAddress);
             dr["Birthday"] = Helper.GetControlValue(this.UDTEBirthday);
             dr["HireTime"] = Helper.GetControlValue(this.UDTEHireTime);
             dr["LeaveTime"] = Helper.GetControlValue(this.UDTELeaveTime);
@@ -312,17 +312,17 @@ namespace RENRILIA.OA.WinWorker
                     f.UTEFileName.Text), Path.GetExtension(f.UTEFileName.Text), false, "");
                 if (!string.IsNullOrEmpty(uploadFileID))
                 {
-                    WorkerFileData py = new WorkerFileData();
-                    DataRow drNew = py.Tables[0].NewRow();
-                    py.Tables[0].Rows.Add(drNew);
+                    WorkerFileData dsWorkerFile = new WorkerFileData();
+                    DataRow drNew = dsWorkerFile.Tables[0].NewRow();
+                    dsWorkerFile.Tables[0].Rows.Add(drNew);
                     drNew["EmployeeID"] = this.id;
-                    drNew["WorkerFileDesc"] = f.UTEFilleDesc.Text;
+                    drNew["WorkerFileDesc"] = f.UTEFileDesc.Text;
                     drNew["WorkerFileNo"] = f.UTEFileNo.Text;
                     drNew["UploadFileID"] = uploadFileID;
-                    drNew["WorkerFileTypeID"] = f.UCJobStatus.Value;
+                    drNew["WorkerFileTypeID"] = f.UCFileType.Value;
                     drNew["Creator"] = Helper.operatorID;
                     drNew["CreateTime"] = Helper.GetSysTime();
-                    if (RENRILIA.OA.Base.WCFLayer.SaveWorkerFile(py))
+                    if (RENRILIA.OA.Base.WCFLayer.SaveWorkerFile(dsWorkerFile))
                     {
                         Helper.MsgInformation("保存成功！");
                         this.dsJobFile = RENRILIA.Base.Base.WCFLayer.GetDataSetBySPCondition("WHERE EmployeeID='" + EscapeSqlValue(id) + "'", "EAFOA..frmWorkerFile");
@@ -435,8 +435,7 @@ namespace RENRILIA.OA.WinWorker
             if (Helper.GetDBString(this.UCPrincipal.Value) != "")
             {
                 string OperatorID = Helper.GetDBString(this.UCPrincipal.Value);
-                RENRILIA.Base.Common.Data.OperatorData dsTemp = new RENRILIA.Base.Common.Data.OperatorData();
-                dsTemp = RENRILIA.Base.Base.WCFLayer.GetOperatorByOperatorID(OperatorID);
+                RENRILIA.Base.Common.Data.OperatorData dsTemp = RENRILIA.Base.Base.WCFLayer.GetOperatorByOperatorID(OperatorID);
 
                 if (dsTemp != null && dsTemp.Tables.Count > 0 && dsTemp.Tables[0].Rows.Count > 0)
                 {
@@ -560,7 +559,7 @@ namespace RENRILIA.OA.WinWorker
             Infragistics.Win.Appearance appearance35 = new Infragistics.Win.Appearance();
             this.ultraGroupBox2 = new Infragistics.Win.Misc.UltraGroupBox();
             this.UTEMemo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UTEOfficeNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEAddress = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.UTEMobile = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel9 = new Infragistics.Win.Misc.UltraLabel();
@@ -602,7 +601,7 @@ namespace RENRILIA.OA.WinWorker
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox2)).BeginInit();
             this.ultraGroupBox2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UTEMemo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEOfficeNo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEAddress)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEMobile)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
@@ -640,7 +639,7 @@ namespace RENRILIA.OA.WinWorker
             // ultraGroupBox2
             // 
             this.ultraGroupBox2.Controls.Add(this.UTEMemo);
-            this.ultraGroupBox2.Controls.Add(this.UTEOfficeNo);
+            this.ultraGroupBox2.Controls.Add(this.UTEAddress);
             this.ultraGroupBox2.Controls.Add(this.UTEMobile);
             this.ultraGroupBox2.Controls.Add(this.ultraLabel2);
             this.ultraGroupBox2.Controls.Add(this.ultraLabel9);
@@ -666,19 +665,19 @@ namespace RENRILIA.OA.WinWorker
             this.UTEMemo.Size = new System.Drawing.Size(855, 56);
             this.UTEMemo.TabIndex = 107;
             // 
-            // UTEOfficeNo
+            // UTEAddress
             // 
             appearance2.FontData.BoldAsString = "False";
             appearance2.FontData.ItalicAsString = "False";
             appearance2.FontData.Name = "Microsoft Sans Serif";
             appearance2.FontData.StrikeoutAsString = "False";
             appearance2.FontData.UnderlineAsString = "False";
-            this.UTEOfficeNo.Appearance = appearance2;
-            this.UTEOfficeNo.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEOfficeNo.Location = new System.Drawing.Point(353, 23);
-            this.UTEOfficeNo.Name = "UTEOfficeNo";
-            this.UTEOfficeNo.Size = new System.Drawing.Size(580, 23);
-            this.UTEOfficeNo.TabIndex = 89;
+            this.UTEAddress.Appearance = appearance2;
+            this.UTEAddress.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTEAddress.Location = new System.Drawing.Point(353, 23);
+            this.UTEAddress.Name = "UTEAddress";
+            this.UTEAddress.Size = new System.Drawing.Size(580, 23);
+            this.UTEAddress.TabIndex = 89;
             // 
             // UTEMobile
             // 
@@ -1287,7 +1286,7 @@ namespace RENRILIA.OA.WinWorker
             this.ultraGroupBox2.ResumeLayout(false);
             this.ultraGroupBox2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.UTEMemo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEOfficeNo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEAddress)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEMobile)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).EndInit();
             this.ultraGroupBox1.ResumeLayout(false);

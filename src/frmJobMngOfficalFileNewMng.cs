@@ -33,12 +33,12 @@ namespace RENRILIA.OA.WinWorker
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.Misc.UltraLabel ultraLabel3;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFileNo;
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFilleDesc;
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFileDesc;
         public Infragistics.Win.UltraWinEditors.UltraTextEditor UTEFileName;
         private OpenFileDialog OFDBrowse;
 
         public string employeeID;
-        public LHHComLib.ComboBoxHz2Py UCJobStatus;
+        public LHHComLib.ComboBoxHz2Py UCFileType;
         private Infragistics.Win.Misc.UltraLabel ultraLabel4;
         private CurrencyManager cm;
         private System.ComponentModel.Container components = null;
@@ -79,9 +79,9 @@ namespace RENRILIA.OA.WinWorker
             Infragistics.Win.Appearance appearance9 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance10 = new Infragistics.Win.Appearance();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.UCJobStatus = new LHHComLib.ComboBoxHz2Py();
+            this.UCFileType = new LHHComLib.ComboBoxHz2Py();
             this.UTEFileName = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.UTEFilleDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.UTEFileDesc = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ultraLabel4 = new Infragistics.Win.Misc.UltraLabel();
             this.ultraLabel2 = new Infragistics.Win.Misc.UltraLabel();
             this.UTEFileNo = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
@@ -89,9 +89,9 @@ namespace RENRILIA.OA.WinWorker
             this.ultraLabel3 = new Infragistics.Win.Misc.UltraLabel();
             this.OFDBrowse = new System.Windows.Forms.OpenFileDialog();
             this.groupBox1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.UCJobStatus)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFileType)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEFileName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEFilleDesc)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEFileDesc)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEFileNo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -111,9 +111,9 @@ namespace RENRILIA.OA.WinWorker
             // 
             // groupBox1
             // 
-            this.groupBox1.Controls.Add(this.UCJobStatus);
+            this.groupBox1.Controls.Add(this.UCFileType);
             this.groupBox1.Controls.Add(this.UTEFileName);
-            this.groupBox1.Controls.Add(this.UTEFilleDesc);
+            this.groupBox1.Controls.Add(this.UTEFileDesc);
             this.groupBox1.Controls.Add(this.ultraLabel4);
             this.groupBox1.Controls.Add(this.ultraLabel2);
             this.groupBox1.Controls.Add(this.UTEFileNo);
@@ -126,12 +126,12 @@ namespace RENRILIA.OA.WinWorker
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "文件信息";
             // 
-            // UCJobStatus
+            // UCFileType
             // 
             appearance3.FontData.Name = "Microsoft Sans Serif";
             appearance3.FontData.SizeInPoints = 8F;
-            this.UCJobStatus.Appearance = appearance3;
-            this.UCJobStatus.CheckedListSettings.CheckStateMember = "";
+            this.UCFileType.Appearance = appearance3;
+            this.UCFileType.CheckedListSettings.CheckStateMember = "";
             ultraGridBand1.ColHeadersVisible = false;
             ultraGridColumn1.Header.VisiblePosition = 0;
             ultraGridColumn1.Hidden = true;
@@ -151,14 +151,14 @@ namespace RENRILIA.OA.WinWorker
             ultraGridColumn4,
             ultraGridColumn5});
             ultraGridBand1.SummaryFooterCaption = "Grand Summaries";
-            this.UCJobStatus.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
-            this.UCJobStatus.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UCJobStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
-            this.UCJobStatus.Location = new System.Drawing.Point(79, 46);
-            this.UCJobStatus.Name = "UCJobStatus";
-            this.UCJobStatus.Size = new System.Drawing.Size(230, 22);
-            this.UCJobStatus.TabIndex = 116;
-            this.UCJobStatus.ValueMember = "ID";
+            this.UCFileType.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.UCFileType.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UCFileType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
+            this.UCFileType.Location = new System.Drawing.Point(79, 46);
+            this.UCFileType.Name = "UCFileType";
+            this.UCFileType.Size = new System.Drawing.Size(230, 22);
+            this.UCFileType.TabIndex = 116;
+            this.UCFileType.ValueMember = "ID";
             // 
             // UTEFileName
             // 
@@ -179,19 +179,19 @@ namespace RENRILIA.OA.WinWorker
             this.UTEFileName.TabIndex = 4;
             this.UTEFileName.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.UTEFileName_EditorButtonClick);
             // 
-            // UTEFilleDesc
+            // UTEFileDesc
             // 
             appearance5.FontData.BoldAsString = "False";
             appearance5.FontData.ItalicAsString = "False";
             appearance5.FontData.Name = "Microsoft Sans Serif";
             appearance5.FontData.StrikeoutAsString = "False";
             appearance5.FontData.UnderlineAsString = "False";
-            this.UTEFilleDesc.Appearance = appearance5;
-            this.UTEFilleDesc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.UTEFilleDesc.Location = new System.Drawing.Point(79, 75);
-            this.UTEFilleDesc.Name = "UTEFilleDesc";
-            this.UTEFilleDesc.Size = new System.Drawing.Size(230, 23);
-            this.UTEFilleDesc.TabIndex = 3;
+            this.UTEFileDesc.Appearance = appearance5;
+            this.UTEFileDesc.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
+            this.UTEFileDesc.Location = new System.Drawing.Point(79, 75);
+            this.UTEFileDesc.Name = "UTEFileDesc";
+            this.UTEFileDesc.Size = new System.Drawing.Size(230, 23);
+            this.UTEFileDesc.TabIndex = 3;
             // 
             // ultraLabel4
             // 
@@ -269,9 +269,9 @@ namespace RENRILIA.OA.WinWorker
             this.Controls.SetChildIndex(this.UBClose, 0);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.UCJobStatus)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UCFileType)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEFileName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.UTEFilleDesc)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.UTEFileDesc)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.UTEFileNo)).EndInit();
             this.ResumeLayout(false);
 
@@ -290,7 +290,7 @@ namespace RENRILIA.OA.WinWorker
             try
             {
                 //初始化类型
-                Helper.BindUCCode(UCJobStatus, "WorkerFileType");
+                Helper.BindUCCode(UCFileType, "WorkerFileType");
 
             }
             catch (Exception ex)
@@ -336,7 +336,7 @@ namespace RENRILIA.OA.WinWorker
                     Helper.MsgError("指定的文件不存在！");
                     return;
                 }
-                if (!Helper.IsEmpty(this.UCJobStatus, "请选择文件类型！")) return;
+                if (!Helper.IsEmpty(this.UCFileType, "请选择文件类型！")) return;
 
                 // Setting DialogResult closes a modally shown form with OK; the entered values
                 // stay readable through the public editor fields.

@@ -34,9 +34,9 @@ namespace Tests
             {
                 frmJobMngOfficalFileNewMng f = (frmJobMngOfficalFileNewMng)dialog;
                 f.UTEFileNo.Text = "HT-001";
-                f.UTEFilleDesc.Text = "劳动合同扫描件";
+                f.UTEFileDesc.Text = "劳动合同扫描件";
                 f.UTEFileName.Controls.OfType<Button>().Single().PerformClick();
-                f.UCJobStatus.Value = type;
+                f.UCFileType.Value = type;
                 Click(f, "UBSave");
             };
         }

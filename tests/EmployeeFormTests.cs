@@ -73,7 +73,7 @@ namespace Tests
             form.UTEDH.Text = "010-1";
             form.UTECZ.Text = "010-2";
             form.UTEMobile.Text = "13900000009";
-            form.UTEOfficeNo.Text = "北京市东城区";
+            form.UTEAddress.Text = "北京市东城区";
             Get<TextBox>(form, "UTEMemo").Text = "备注";
             Assert.Equal(new[] { "保存成功！" }, Answer(() => Click(form, "UBSave"), DialogResult.OK));
 
